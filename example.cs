@@ -6,6 +6,7 @@ using UnityEngine;
 GameObject crate = new GameObject();
 MeshRenderer mesh = crate.AddComponent<MeshRenderer>();
 BoxCollider collider = crate.AddComponent<BoxCollider>();
+crate.AddComponent<ParticleEmitter>();
 BreakableObject breakable = crate.AddComponent<BreakableObject>();
 foreach (string damage in args)
 {

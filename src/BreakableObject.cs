@@ -25,6 +25,7 @@ public class BreakableObject : MonoBehaviour
 			myTransform.GetComponent<MeshRenderer>().enabled = false;
 			myTransform.GetComponent<BoxCollider>().enabled = false;
 			broken = true;
+			breakParticles.Emit();
 		}
 	}
 }

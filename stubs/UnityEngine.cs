@@ -44,6 +44,10 @@ namespace UnityEngine
 
 	public class ParticleEmitter : Component
 	{
+		public void Emit()
+		{
+			Console.WriteLine("particles");
+		}
 	}
 
 	public class MeshRenderer : Component
